@@ -17,10 +17,10 @@ namespace VVVV.Nodes
 		public ISpread<double> FInput;
 
 		[Input("reset")]
-		public ISpread<bool> Ireset;
+		public ISpread<bool> FReset;
 
 		[Input("on")]
-		public ISpread<bool> onClick;
+		public ISpread<bool> FOn;
 
 		[Output("Output")]
 		public ISpread<double> FOutput;
@@ -38,10 +38,10 @@ namespace VVVV.Nodes
 
 			// Reset runs before the add, so with both on the frame's result is the input value,
 			// not zero.
-			if(Ireset[0])
+			if(FReset[0])
 			  FOutput[0] = 0.0;
 
-			if(onClick[0])
+			if(FOn[0])
 			  FOutput[0] += FInput[0];
 		}
 	}

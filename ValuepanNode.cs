@@ -18,10 +18,10 @@ namespace VVVV.Nodes
         public ISpread<double> FInput;
 
         [Input("reset")]
-        public ISpread<bool> Ireset;
+        public ISpread<bool> FReset;
 
         [Input("on")]
-        public ISpread<bool> onClick;
+        public ISpread<bool> FOn;
 
         [Output("Output")]
         public ISpread<double> FOutput;
@@ -41,12 +41,12 @@ namespace VVVV.Nodes
                 // Only slice 0 of "on" and "reset" is read, so one switch governs every slice.
                 // While "on" is off, the output keeps its last values, which is what makes it a
                 // latch.
-                if (onClick[0])
+                if (FOn[0])
                 {
                     FOutput[i] = FInput[i];
                 }
                 // Reset is checked after "on", so when both are set the zero wins for that frame.
-                if (Ireset[0])
+                if (FReset[0])
                 {
                     FOutput[i] = 0;
                 }

@@ -25,8 +25,8 @@ public static class Program
 		var reset = Pin(pins[1], s => s == "1");
 		var on = Pin(pins[2], s => s == "1");
 		node.FInput = input;
-		node.Ireset = reset;
-		node.onClick = on;
+		node.FReset = reset;
+		node.FOn = on;
 		node.Evaluate(Math.Max(input.SliceCount, Math.Max(reset.SliceCount, on.SliceCount)));
 		ISpread<double> output = node.FOutput;
 		return string.Join(",", Enumerable.Range(0, output.SliceCount).Select(i => output[i]));
